@@ -1,0 +1,85 @@
+using UnityEngine;
+
+public class Air : MonoBehaviour {
+
+	public float hSbarValue;
+	public GUIStyle style;
+	public float vSbarValue;
+	int a;
+	int b;
+	int c;
+	int d;
+	public AudioSource air;
+	int f;
+
+	void OnGUI(){
+		if (buton.airsuspansiyondurum == 1) {
+			// Thumb size 1 with range 0 to 5. Each band between whole values is one 0.1 height
+			// step. Exact whole values match no band.
+			vSbarValue = GUI.HorizontalScrollbar (new Rect (Screen.width * 0, Screen.height * 0.2f, Screen.width * 0.3f, Screen.height*0.05f), vSbarValue, 1.0F, 5.0F, 0.0F);
+			// a==0 makes the raise and hiss happen once on entering band 1 to 2, not every OnGUI
+			// call.
+			if (vSbarValue > 1 && vSbarValue <2 && a==0) {
+				transform.Translate(0,0.1f,0);
+				a=1;
+					air.Play ();
+					
+			} //a==0
+				if (b==0 && vSbarValue > 2 && vSbarValue <3 ) {
+				transform.Translate(0,0.1f,0);
+				b=1;
+				a=2;
+					
+				}//b==0
+				if (c==0 && vSbarValue > 3 && vSbarValue <4) {
+					transform.Translate (0, 0.1f, 0);
+					c = 1;
+					b = 2;
+					d=1;
+				}
+				// a is 2 only after band 2 to 3 was entered, so returning to band 1 to 2 lowers
+				// once.
+				if(vSbarValue > 1 && vSbarValue <2 && a==2)
+				{
+					transform.Translate(0,-0.1f,0);
+					a=1;
+				}
+				if(vSbarValue > 2 && vSbarValue <3 && b==2)
+				{
+					air.Play ();
+					transform.Translate (0,-0.1f,0);
+					b=1;
+				}
+				if(vSbarValue > 0 && vSbarValue <1)
+				{
+					// The if guards only the Translate. The flags reset on every call while the
+					// value stays below 1.
+					if(d==1 || a==1)
+					transform.Translate (0, -0.1f, 0);
+					a=0;
+					b=0;
+					c=0;
+					d=0;
+				
+				}
+			
+				
+				
+				
+				
+		} //buton.airsuspansiyondurum==1
+	}//OnGUI
+
+
+
+	// Use this for initialization
+	void Start () {
+		air.Pause ();
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class silindirdonme : MonoBehaviour {
+	//dönecek mesh
+	public Transform silindir;
+	void Start () {
+
+	}
+	
+	void Update () {
+
+
+	}
+}
