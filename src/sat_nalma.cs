@@ -48,6 +48,8 @@ public class satınalma : MonoBehaviour {
 		tekerlek3 = PlayerPrefs.GetInt("tekerlek3");
 		tekerlek4 = PlayerPrefs.GetInt("tekerlek4");
 		tekerlek5 = PlayerPrefs.GetInt("tekerlek5");
+
+		puanyazma.cash = PlayerPrefs.GetInt("cash");
 	}
 	
 	// Update is called once per frame
@@ -158,6 +160,7 @@ public class satınalma : MonoBehaviour {
 					puanyazma.cash=puanyazma.cash-2500;
 					PlayerPrefs.SetInt("spoiler5",spoiler5);
 				}
+				PlayerPrefs.SetInt("cash",puanyazma.cash);
 
 			}
 		}

@@ -8,7 +8,7 @@ public class silindirdonme : MonoBehaviour {
 	}
 	
 	void Update () {
-
-
+		// one degree a frame about the vertical axis
+		silindir.Rotate (0, 1, 0);
 	}
 }
