@@ -34,7 +34,7 @@ while ((satir = Console.ReadLine ()) != null) {
 			Input.tuslar.Add (p[1].ToLowerInvariant ());
 			break;
 		case "hit":
-			GameObject hedef = GameObject.Find (p[1]);
+			GameObject hedef = GameObject.Find (p[1]) ?? throw new FormatException ();
 			GameObject gelen = new GameObject (p[2]);
 			hedef.SendMessage ("OnTriggerEnter", gelen.AddComponent<Collider> ());
 			UnityEngine.Object.Destroy (gelen);

@@ -180,14 +180,14 @@ namespace UnityEngine
 		public override string ToString () { return string.Format (System.Globalization.CultureInfo.InvariantCulture, "RGBA({0}, {1}, {2}, {3})", r, g, b, a); }
 	}
 
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Stationary, Ended }
 
 	public struct Touch {
 		public Vector2 position;
 		public TouchPhase phase;
 	}
 
-	public enum KeyCode { A, B, Escape }
+	public enum KeyCode { Escape }
 
 	/// <summary>
 	/// What the host set for this frame; the frame clears it.
