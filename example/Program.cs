@@ -40,7 +40,8 @@ while ((satir = Console.ReadLine ()) != null) {
 			UnityEngine.Object.Destroy (gelen);
 			break;
 		case "set":
-			FieldInfo alan = typeof(Sahne).Assembly.GetType (p[1].Split ('.')[0], true).GetField (p[1].Split ('.')[1], BindingFlags.Public | BindingFlags.Static);
+			string[] ad = p[1].Split ('.');
+			FieldInfo alan = typeof(Sahne).Assembly.GetType (ad[0], true).GetField (ad[1], BindingFlags.Public | BindingFlags.Static);
 			alan.SetValue (null, Convert.ChangeType (p[2], alan.FieldType, CultureInfo.InvariantCulture));
 			kareler = 0;
 			break;
@@ -78,8 +79,10 @@ static void Goster () {
 		foreach (MonoBehaviour m in o.bilesenler.OfType<MonoBehaviour> ())
 			Console.WriteLine ("  " + m.GetType ().Name + ": " + Alanlar (m.GetType (), m));
 	}
-	foreach (Type t in Sahne.nesneler.SelectMany (o => o.bilesenler.OfType<MonoBehaviour> ()).Select (m => m.GetType ()).Distinct ())
-		if (Alanlar (t, null) != "") Console.WriteLine ("static " + t.Name + ": " + Alanlar (t, null));
+	foreach (Type t in Sahne.nesneler.SelectMany (o => o.bilesenler.OfType<MonoBehaviour> ()).Select (m => m.GetType ()).Distinct ()) {
+		string alanlar = Alanlar (t, null);
+		if (alanlar != "") Console.WriteLine ("static " + t.Name + ": " + alanlar);
+	}
 }
 
 static string Alanlar (Type t, object nesne) {
