@@ -21,18 +21,21 @@ public class Air : MonoBehaviour {
 			// call.
 			if (vSbarValue > 1 && vSbarValue <2 && a==0) {
 				transform.Translate(0,0.1f,0);
+				f++;
 				a=1;
 					air.Play ();
 					
 			} //a==0
 				if (b==0 && vSbarValue > 2 && vSbarValue <3 ) {
 				transform.Translate(0,0.1f,0);
+				f++;
 				b=1;
 				a=2;
 					
 				}//b==0
 				if (c==0 && vSbarValue > 3 && vSbarValue <4) {
 					transform.Translate (0, 0.1f, 0);
+					f++;
 					c = 1;
 					b = 2;
 					d=1;
@@ -42,20 +45,22 @@ public class Air : MonoBehaviour {
 				if(vSbarValue > 1 && vSbarValue <2 && a==2)
 				{
 					transform.Translate(0,-0.1f,0);
+					f--;
 					a=1;
 				}
 				if(vSbarValue > 2 && vSbarValue <3 && b==2)
 				{
 					air.Play ();
 					transform.Translate (0,-0.1f,0);
+					f--;
 					b=1;
 				}
 				if(vSbarValue > 0 && vSbarValue <1)
 				{
-					// The if guards only the Translate. The flags reset on every call while the
-					// value stays below 1.
-					if(d==1 || a==1)
-					transform.Translate (0, -0.1f, 0);
+					// f counts the 0.1 steps still raised, so the body comes all the way down. The
+					// flags reset on every call while the value stays below 1.
+					transform.Translate (0, -0.1f * f, 0);
+					f=0;
 					a=0;
 					b=0;
 					c=0;

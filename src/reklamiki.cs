@@ -39,4 +39,8 @@ public class reklamiki : MonoBehaviour {
 	void Update () {
 
 	}
+
+	void OnDestroy () {
+		reklamObjesi.Destroy ();
+	}
 }

@@ -2,9 +2,9 @@ using UnityEngine;
 
 
 /// <summary>
-/// Shop buttons. Releasing a touch on shop buys whatever part is selected in buton, if cash covers
-/// the price. Holding a touch on kapat quits. Each ownership flag is 0 or 1 and is saved under its
-/// own key.
+/// Shop buttons. Releasing a touch on shop buys whatever part is selected in buton, if it is not
+/// owned yet and cash covers the price. Holding a touch on kapat quits. Each ownership flag is 0 or
+/// 1 and is saved under its own key.
 /// </summary>
 public class satınalma : MonoBehaviour {
 	public GUITexture shop;
@@ -52,15 +52,8 @@ public class satınalma : MonoBehaviour {
 		puanyazma.cash = PlayerPrefs.GetInt("cash");
 	}
 	
-	// Update is called once per frame
+	// Update is called once per frame, so each touch is read once.
 	void Update () {
-
-
-
-
-		}
-
-	void FixedUpdate () {
 		foreach (Touch touch in Input.touches)
 		{
 			// Quit fires while a finger rests on kapat (Stationary), not when it is lifted.
@@ -72,31 +65,31 @@ public class satınalma : MonoBehaviour {
 			// 1500 spoiler is skipped.
 			if (touch.phase == TouchPhase.Ended && shop.HitTest( touch.position )){
 				//---eksoz
-				if(buton.eksozdurum==1&&puanyazma.cash>=400){
+				if(buton.eksozdurum==1&&eksoz1==0&&puanyazma.cash>=400){
 					//--------eksoz1-----
 					eksoz1=1;
 					puanyazma.cash=puanyazma.cash-400;
 					PlayerPrefs.SetInt("eksoz1",eksoz1);
 				}
-				if(buton.eksozdurum==2&&puanyazma.cash>=750){
+				if(buton.eksozdurum==2&&eksoz2==0&&puanyazma.cash>=750){
 					//--------eksoz2----
 					eksoz2=1;
 					puanyazma.cash=puanyazma.cash-750;
 					PlayerPrefs.SetInt("eksoz2",eksoz2);
 				}
-				if(buton.eksozdurum==3&&puanyazma.cash>=1000){
+				if(buton.eksozdurum==3&&eksoz3==0&&puanyazma.cash>=1000){
 					//--------eksoz3----
 					eksoz3=1;
 					puanyazma.cash=puanyazma.cash-1000;
 					PlayerPrefs.SetInt("eksoz3",eksoz3);
 				}
-				if(buton.eksozdurum==4&&puanyazma.cash>=2000){
+				if(buton.eksozdurum==4&&eksoz4==0&&puanyazma.cash>=2000){
 					//--------eksoz4----
 					eksoz4=1;
 					puanyazma.cash=puanyazma.cash-2000;
 					PlayerPrefs.SetInt("eksoz4",eksoz4);
 				}
-				if(buton.eksozdurum==5&&puanyazma.cash>=3000){
+				if(buton.eksozdurum==5&&eksoz5==0&&puanyazma.cash>=3000){
 					//--------eksoz5----
 					eksoz5=1;
 					puanyazma.cash=puanyazma.cash-3000;
@@ -104,25 +97,25 @@ public class satınalma : MonoBehaviour {
 				}
 
 				//--tekerlek---
-				if(buton.tekerlekdurum==1&&puanyazma.cash>=500){
+				if(buton.tekerlekdurum==1&&tekerlek1==0&&puanyazma.cash>=500){
 					//--------1 tekerlek-----
 					tekerlek1=1;
 					puanyazma.cash=puanyazma.cash-500;
 					PlayerPrefs.SetInt("tekerlek1",tekerlek1);
 				}
-				if(buton.tekerlekdurum==2&&puanyazma.cash>=1000){
+				if(buton.tekerlekdurum==2&&tekerlek2==0&&puanyazma.cash>=1000){
 					//--------2 tekerlek-----
 					tekerlek2=1;
 					puanyazma.cash=puanyazma.cash-1000;
 					PlayerPrefs.SetInt("tekerlek2",tekerlek2);
 				}
-				if(buton.tekerlekdurum==3&&puanyazma.cash>=2000){
+				if(buton.tekerlekdurum==3&&tekerlek3==0&&puanyazma.cash>=2000){
 					//--------3 tekerlek-----
 					tekerlek3=1;
 					puanyazma.cash=puanyazma.cash-2000;
 					PlayerPrefs.SetInt("tekerlek3",tekerlek3);
 				}
-				if(buton.tekerlekdurum==4&&puanyazma.cash>=3000){
+				if(buton.tekerlekdurum==4&&tekerlek4==0&&puanyazma.cash>=3000){
 					//--------4 tekerlek-----
 					tekerlek4=1;
 					puanyazma.cash=puanyazma.cash-3000;
@@ -130,31 +123,31 @@ public class satınalma : MonoBehaviour {
 				}
 
 				//--spoiler---
-				if(buton.spoilerdurum==1&&puanyazma.cash>=750){
+				if(buton.spoilerdurum==1&&spoiler1==0&&puanyazma.cash>=750){
 					//--------1 spoiler-----
 					spoiler1=1;
 					puanyazma.cash=puanyazma.cash-750;
 					PlayerPrefs.SetInt("spoiler1",spoiler1);
 				}
-				if(buton.spoilerdurum==2&&puanyazma.cash>=1000){
+				if(buton.spoilerdurum==2&&spoiler2==0&&puanyazma.cash>=1000){
 					//--------2 spoiler-----
 					spoiler2=1;
 					puanyazma.cash=puanyazma.cash-1000;
 					PlayerPrefs.SetInt("spoiler2",spoiler2);
 				}
-				if(buton.spoilerdurum==3&&puanyazma.cash>=1500){
+				if(buton.spoilerdurum==3&&spoiler3==0&&puanyazma.cash>=1500){
 					//--------3 spoiler-----
 					spoiler3=1;
 					puanyazma.cash=puanyazma.cash-1500;
 					PlayerPrefs.SetInt("spoiler3",spoiler3);
 				}
-				if(buton.spoilerdurum==4&&puanyazma.cash>=2000){
+				if(buton.spoilerdurum==4&&spoiler4==0&&puanyazma.cash>=2000){
 					//--------4 spoiler-----
 					spoiler4=1;
 					puanyazma.cash=puanyazma.cash-2000;
 					PlayerPrefs.SetInt("spoiler4",spoiler4);
 				}
-				if(buton.spoilerdurum==5&&puanyazma.cash>=2500){
+				if(buton.spoilerdurum==5&&spoiler5==0&&puanyazma.cash>=2500){
 					//--------5 spoiler-----
 					spoiler5=1;
 					puanyazma.cash=puanyazma.cash-2500;

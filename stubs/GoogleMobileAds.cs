@@ -49,6 +49,8 @@ namespace GoogleMobileAds.Api
 			System.Console.WriteLine ("[AdMob] interstitial shown");
 		}
 
+		public void Destroy () { yuklu = false; }
+
 		public override string ToString () { return yuklu ? "interstitial loaded" : "no interstitial loaded"; }
 	}
 }

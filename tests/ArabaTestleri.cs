@@ -71,7 +71,7 @@ public class ArabaTestleri : SahneTesti {
 		Sahne.Kare ();
 		Assert.False (a.air.isPlaying);
 		// The bar lies at (0, 100) and is 300 wide; it runs from 5 at its left end to 0 at its right.
-		foreach ((float x, float yukseklik) in new[] { (210f, 0.1f), (150f, 0.2f), (90f, 0.3f), (150f, 0.2f), (210f, 0.1f), (270f, 0f) }) {
+		foreach ((float x, float yukseklik) in new[] { (210f, 0.1f), (150f, 0.2f), (90f, 0.3f), (150f, 0.2f), (210f, 0.1f), (270f, 0f), (210f, 0.1f), (150f, 0.2f), (90f, 0.3f), (270f, 0f) }) {
 			Input.touches = new[] { new Touch { position = new Vector2 (x, 110), phase = TouchPhase.Ended } };
 			Sahne.Kare ();
 			Assert.Equal (yukseklik, a.transform.position.y, 3);
@@ -144,6 +144,9 @@ public class ArabaTestleri : SahneTesti {
 		Assert.Equal (0, PlayerPrefs.GetInt ("tekerlek2"));
 		Assert.Equal (600, puanyazma.cash);
 		Assert.Equal (600, PlayerPrefs.GetInt ("cash"));
+		Dokun ("shop");
+		Sahne.Kare ();
+		Assert.Equal (600, puanyazma.cash);
 
 		Dokun ("kapat", TouchPhase.Stationary);
 		Sahne.Kare ();
