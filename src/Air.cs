@@ -5,66 +5,63 @@ public class Air : MonoBehaviour {
 	public float hSbarValue;
 	public GUIStyle style;
 	public float vSbarValue;
-	int a;
-	int b;
-	int c;
-	int d;
+	int bant1;
+	int bant2;
+	int bant3;
 	public AudioSource air;
-	int f;
+	int yukseklik;
 
 	void OnGUI(){
 		if (buton.airsuspansiyondurum == 1) {
 			// Thumb size 1 with range 0 to 5. Each band between whole values is one 0.1 height
 			// step. Exact whole values match no band.
 			vSbarValue = GUI.HorizontalScrollbar (new Rect (Screen.width * 0, Screen.height * 0.2f, Screen.width * 0.3f, Screen.height*0.05f), vSbarValue, 1.0F, 5.0F, 0.0F);
-			// a==0 makes the raise and hiss happen once on entering band 1 to 2, not every OnGUI
-			// call.
-			if (vSbarValue > 1 && vSbarValue <2 && a==0) {
+			// bant1==0 makes the raise and hiss happen once on entering band 1 to 2, not every
+			// OnGUI call.
+			if (vSbarValue > 1 && vSbarValue <2 && bant1==0) {
 				transform.Translate(0,0.1f,0);
-				f++;
-				a=1;
+				yukseklik++;
+				bant1=1;
 					air.Play ();
 					
-			} //a==0
-				if (b==0 && vSbarValue > 2 && vSbarValue <3 ) {
+			} //bant1==0
+				if (bant2==0 && vSbarValue > 2 && vSbarValue <3 ) {
 				transform.Translate(0,0.1f,0);
-				f++;
-				b=1;
-				a=2;
+				yukseklik++;
+				bant2=1;
+				bant1=2;
 					
-				}//b==0
-				if (c==0 && vSbarValue > 3 && vSbarValue <4) {
+				}//bant2==0
+				if (bant3==0 && vSbarValue > 3 && vSbarValue <4) {
 					transform.Translate (0, 0.1f, 0);
-					f++;
-					c = 1;
-					b = 2;
-					d=1;
+					yukseklik++;
+					bant3 = 1;
+					bant2 = 2;
 				}
-				// a is 2 only after band 2 to 3 was entered, so returning to band 1 to 2 lowers
+				// bant1 is 2 only after band 2 to 3 was entered, so returning to band 1 to 2 lowers
 				// once.
-				if(vSbarValue > 1 && vSbarValue <2 && a==2)
+				if(vSbarValue > 1 && vSbarValue <2 && bant1==2)
 				{
 					transform.Translate(0,-0.1f,0);
-					f--;
-					a=1;
+					yukseklik--;
+					bant1=1;
 				}
-				if(vSbarValue > 2 && vSbarValue <3 && b==2)
+				if(vSbarValue > 2 && vSbarValue <3 && bant2==2)
 				{
 					air.Play ();
 					transform.Translate (0,-0.1f,0);
-					f--;
-					b=1;
+					yukseklik--;
+					bant2=1;
 				}
 				if(vSbarValue > 0 && vSbarValue <1)
 				{
-					// f counts the 0.1 steps still raised, so the body comes all the way down. The
-					// flags reset on every call while the value stays below 1.
-					transform.Translate (0, -0.1f * f, 0);
-					f=0;
-					a=0;
-					b=0;
-					c=0;
-					d=0;
+					// yukseklik counts the 0.1 steps still raised, so the body comes all the way down.
+					// The flags reset on every call while the value stays below 1.
+					transform.Translate (0, -0.1f * yukseklik, 0);
+					yukseklik=0;
+					bant1=0;
+					bant2=0;
+					bant3=0;
 				
 				}
 			
