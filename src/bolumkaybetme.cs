@@ -8,7 +8,7 @@ public class bolumkaybetme : MonoBehaviour {
 	public AudioSource ses1;
 	public AudioSource ses2;
 	public AudioSource ses3;
-	private int a;
+	private int secilenSes;
 	
 
 	// Use this for initialization
@@ -17,8 +17,8 @@ public class bolumkaybetme : MonoBehaviour {
 		busses.active = true;
 		// Picks 1, 2 or 3, since the upper bound of the int overload is exclusive. The value
 		// chooses one of the three crash sounds.
-		a = Random.Range (1, 4);
-		Debug.Log (a);
+		secilenSes = Random.Range (1, 4);
+		Debug.Log (secilenSes);
 	}
 	
 	// Update is called once per frame
@@ -28,15 +28,15 @@ public class bolumkaybetme : MonoBehaviour {
 			kaybetme.active = true;
 			// Moving the flag off 1 makes this block run only once per crash.
 			buscollider.durumkaybetme = 5;
-			if(a == 1)
+			if(secilenSes == 1)
 			{
 			ses1.Play();
 			}
-			if(a == 2)
+			if(secilenSes == 2)
 			{
 			ses2.Play();
 			}
-			if(a == 3)
+			if(secilenSes == 3)
 			{
 			ses3.Play();
 			}
