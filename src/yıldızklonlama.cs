@@ -8,8 +8,6 @@ using UnityEngine;
 public class yıldızklonlama : MonoBehaviour {
 	public GameObject yıldız;
 
-	private int sayi;
-
 	private int a;
 	private int b;
 	private int c;
@@ -57,8 +55,6 @@ public class yıldızklonlama : MonoBehaviour {
 	private int b3;
 	private int b4;
 	private int b5;
-
-	private int durum;
 
 	void klonlama(){
 
