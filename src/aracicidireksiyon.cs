@@ -21,7 +21,7 @@ public class aracicidireksiyon : MonoBehaviour
 		// below -200 match no band, so the wheel keeps its last angle.
 		if (direksiyonx.direksiyonEgim == 0f) 
 		{
-			transform.eulerAngles= new Vector3(44, 0f, 00f);
+			transform.eulerAngles= new Vector3(44f, 0f, 0f);
 		}
 		// Example: an input of 50 falls in (40, 60] and gives Z = 30.
 		if (direksiyonx.direksiyonEgim > 1f && direksiyonx.direksiyonEgim <= 20f) 
